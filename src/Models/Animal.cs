@@ -1,0 +1,3 @@
+namespace ListViewDemos.Models;
+
+public record Animal(string Name, string Location, string ImageUrl);
